@@ -4,9 +4,9 @@ namespace UnityEngine;
 
 public class MonoBehaviour
 {
-    // Unity's messages reach private methods too.
+    // Unity's messages reach private methods.
     public void SendMessage(string methodName) =>
-        GetType().GetMethod(methodName, Instance | Public | NonPublic).Invoke(this, null);
+        GetType().GetMethod(methodName, Instance | NonPublic).Invoke(this, null);
 }
 
 public static class Debug
