@@ -27,6 +27,7 @@ public class FacebookController : MonoBehaviour
         // FB.Init must run once per app run; a reloaded scene would otherwise call it again.
         if (FB.IsInitialized)
         {
+            OnInitComplete();
             return;
         }
 

@@ -4,8 +4,6 @@ namespace Facebook.Unity;
 public static class FB
 {
     public static bool IsInitialized, IsLoggedIn;
-
-    // Called by the host when the SDK covers or uncovers the game.
     public static Action<bool> OnHideUnity;
 
     public static void Init(Action onInitComplete, Action<bool> onHideUnity)

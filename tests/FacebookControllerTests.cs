@@ -7,6 +7,7 @@ public class FacebookControllerTests
         var output = new StringWriter();
         Console.SetOut(output);
         Program.Main();
-        Assert.AreEqual("Facebook is ready\nFB.Init completed: Is user logged in? False\nIs game showing? False\n", output.ToString());
+        var ready = "Facebook is ready\nFB.Init completed: Is user logged in? False\n";
+        Assert.AreEqual(ready + ready + "Is game showing? False\n", output.ToString());
     }
 }
