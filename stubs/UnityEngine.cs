@@ -5,11 +5,16 @@ namespace UnityEngine;
 public class MonoBehaviour
 {
     // Unity's messages reach private methods.
-    public void SendMessage(string methodName) =>
+    public void SendMessage(string methodName)
+    {
         GetType().GetMethod(methodName, Instance | NonPublic).Invoke(this, null);
+    }
 }
 
 public static class Debug
 {
-    public static void Log(object message) => Console.WriteLine(message);
+    public static void Log(object message)
+    {
+        Console.WriteLine(message);
+    }
 }
